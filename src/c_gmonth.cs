@@ -1,0 +1,92 @@
+/* ----------------------------------------------------------------------------
+ * This file was automatically generated. Do not edit.
+ * ----------------------------------------------------------------------------
+ */
+
+namespace com.privilio.CxF3Fandeck {
+
+public class c_gmonth : global::System.IDisposable {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal c_gmonth(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(c_gmonth obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~c_gmonth() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+lock(this) {
+    if(swigCPtr.Handle != global::System.IntPtr.Zero) {
+      if (swigCMemOwn) {
+        swigCMemOwn = false;
+        CxFModulePINVOKE.delete_c_gmonth(swigCPtr);
+      }
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    }
+    global::System.GC.SuppressFinalize(this);
+  }
+}
+
+  public c_gmonth() : this(CxFModulePINVOKE.new_c_gmonth__SWIG_0(), true) {
+  }
+
+  public c_gmonth(string arg0) : this(CxFModulePINVOKE.new_c_gmonth__SWIG_1(arg0), true) {
+  }
+
+  public static bool is_valid(string arg0) {
+    bool ret = CxFModulePINVOKE.c_gmonth_is_valid(arg0);
+    if (CxFModulePINVOKE.SWIGPendingException.Pending) throw CxFModulePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string get_as_string() {
+    string ret = CxFModulePINVOKE.c_gmonth_get_as_string(swigCPtr);
+    return ret;
+  }
+
+  public uint get_month() {
+    uint ret = CxFModulePINVOKE.c_gmonth_get_month(swigCPtr);
+    return ret;
+  }
+
+  public int get_total_offset_mins() {
+    int ret = CxFModulePINVOKE.c_gmonth_get_total_offset_mins(swigCPtr);
+    return ret;
+  }
+
+  public bool get_is_utc() {
+    bool ret = CxFModulePINVOKE.c_gmonth_get_is_utc(swigCPtr);
+    return ret;
+  }
+
+  public void set_month(uint a_month) {
+    CxFModulePINVOKE.c_gmonth_set_month(swigCPtr, a_month);
+  }
+
+  public void set_total_offset_mins(int a_off_mins) {
+    CxFModulePINVOKE.c_gmonth_set_total_offset_mins(swigCPtr, a_off_mins);
+  }
+
+  public void set_offset_mins(int a_off_hours, uint a_off_mins) {
+    CxFModulePINVOKE.c_gmonth_set_offset_mins(swigCPtr, a_off_hours, a_off_mins);
+  }
+
+  public void set_offset(int a_off_hours, uint a_off_mins) {
+    CxFModulePINVOKE.c_gmonth_set_offset(swigCPtr, a_off_hours, a_off_mins);
+  }
+
+  public void set_is_utc(bool a_is_utc) {
+    CxFModulePINVOKE.c_gmonth_set_is_utc(swigCPtr, a_is_utc);
+  }
+
+}
+
+}
