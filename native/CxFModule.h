@@ -27,7 +27,7 @@ enum elmx_token {
   Eany
 };
 
-extern const char *const token_names[];   // local name of each token, indexed by the enum
+extern const char *const fandeck_namespace;
 }
 
 #endif

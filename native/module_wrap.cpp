@@ -5,6 +5,7 @@
 #include <cstdint>
 #include "wrap.h"
 #include "CxFModule.h"
+#include "lmx_xml.h"
 
 typedef void (*exception_callback)(const char *);
 typedef void (*argument_exception_callback)(const char *, const char *);
@@ -41,13 +42,23 @@ char *mstr(const std::string &ar_utf8) { return strdup(ar_utf8.c_str()); }
 }
 
 namespace cxf {
-const char *const token_names[] = {
-  "",
-#define X(kind, name) #name,
-  CXF_TOKENS
+const char *const fandeck_namespace = "urn:com.privilio.CxF3Fandeck";
+}
+
+// The reader's and writer's names of the tokens: E1000 in the fan-deck namespace, ENONE in none,
+// E2 in the xml namespace.
+namespace lmx {
+const s_token &token(int a_token) {
+  static const char *const E1000 = cxf::fandeck_namespace, *const ENONE = "",
+                           *const E2 = "http://www.w3.org/XML/1998/namespace";
+  static const s_token tokens[] = {
+    {"", ""},
+#define X(kind, name) {#name, kind},
+    CXF_TOKENS
 #undef X
-  ""
-};
+    {"", ""}};
+  return tokens[a_token];
+}
 }
 
 EXPORT void *CSharp_inittouristring(const char *a) { return wrap::bstr(lmx::inittouristring(a)); }
