@@ -122,6 +122,9 @@ public class ValueTypesTests {
     small.swap(b);
     Assert.Equal((-42, digits), (b.get(), small.get_as_string()));
     Assert.Equal("0", new c_big_int("12.5").get_as_string());
+    string longer = "9" + new string('0', 100000);   // any length: read without running out of stack
+    Assert.Equal(longer, new c_big_int(longer).get_as_string());
+    Assert.Equal(longer + ".5", new c_decimal(longer + ".5").get_as_string());
   }
 
   [Fact]

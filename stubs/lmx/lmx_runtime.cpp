@@ -3,7 +3,6 @@
 #include "lmx_runtime.h"
 
 #include <cstring>
-#include <regex>
 
 namespace lmx {
 
@@ -72,27 +71,58 @@ bool is_valid_bool(const std::string &ar_s) {
   return s == "true" || s == "false" || s == "1" || s == "0";
 }
 
+// Scanners of the numeric lexical forms; hand-written, as std::regex recurses per character and
+// would overflow the stack on the long digit strings that c_big_int and c_decimal accept.
+static void skip_sign(const std::string &ar_s, size_t &ar_pos) {
+  if (ar_pos < ar_s.size() && (ar_s[ar_pos] == '+' || ar_s[ar_pos] == '-')) ++ar_pos;
+}
+
+static size_t skip_digits(const std::string &ar_s, size_t &ar_pos) {
+  size_t first = ar_pos;
+  while (ar_pos < ar_s.size() && xisdigit((unsigned char)ar_s[ar_pos])) ++ar_pos;
+  return ar_pos - first;
+}
+
+// Splits an xs:decimal into its integer and fraction digits; false if it is not one.
+static bool split_decimal(const std::string &ar_s, size_t &ar_pos, std::string &ar_int, std::string &ar_frac) {
+  skip_sign(ar_s, ar_pos);
+  size_t first = ar_pos;
+  ar_int = ar_s.substr(first, skip_digits(ar_s, ar_pos));
+  ar_frac.clear();
+  if (ar_pos < ar_s.size() && ar_s[ar_pos] == '.') {
+    first = ++ar_pos;
+    ar_frac = ar_s.substr(first, skip_digits(ar_s, ar_pos));
+  }
+  return !ar_int.empty() || !ar_frac.empty();
+}
+
 bool is_valid_float(const std::string &ar_s) {
-  static const std::regex form("[+-]?([0-9]+(\\.[0-9]*)?|\\.[0-9]+)([eE][+-]?[0-9]+)?|-?INF|NaN");
-  return std::regex_match(trim(ar_s), form);
+  std::string s = trim(ar_s), i, f;
+  if (s == "INF" || s == "-INF" || s == "NaN") return true;
+  size_t pos = 0;
+  if (!split_decimal(s, pos, i, f)) return false;
+  if (pos < s.size() && (s[pos] == 'e' || s[pos] == 'E')) {
+    skip_sign(s, ++pos);
+    if (!skip_digits(s, pos)) return false;
+  }
+  return pos == s.size();
 }
 
 bool is_valid_integer(const std::string &ar_s) {
-  static const std::regex form("[+-]?[0-9]+");
-  return std::regex_match(trim(ar_s), form);
+  std::string s = trim(ar_s);
+  size_t pos = 0;
+  skip_sign(s, pos);
+  return skip_digits(s, pos) && pos == s.size();
 }
 
-// Splits an xs:decimal into its significant integer and fraction digits; false if it is not one.
+// The significant digits of an xs:decimal: leading zeros of the integer part and trailing zeros
+// of the fraction dropped; false if it is not one.
 static bool decimal_digits(const std::string &ar_value, std::string &ar_int, std::string &ar_frac) {
-  static const std::regex form("[+-]?([0-9]*)(\\.([0-9]*))?");
-  std::smatch m;
   std::string s = trim(ar_value);
-  if (!std::regex_match(s, m, form) || (m[1].length() == 0 && m[3].length() == 0))
-    return false;
-  std::string in = m[1].str();
-  size_t nonzero = in.find_first_not_of('0');
-  ar_int = nonzero == std::string::npos ? "" : in.substr(nonzero);
-  ar_frac = m[3].str();
+  size_t pos = 0;
+  if (!split_decimal(s, pos, ar_int, ar_frac) || pos != s.size()) return false;
+  size_t nonzero = ar_int.find_first_not_of('0');
+  ar_int = nonzero == std::string::npos ? "" : ar_int.substr(nonzero);
   ar_frac.erase(ar_frac.find_last_not_of('0') + 1);
   return true;
 }
