@@ -41,11 +41,12 @@ public class FandeckTests {
       h.set_ColorId("c2"); h.set_MethodId("m1"); h.set_Primary(true);
       harmonies.append_Color(); harmonies.back_Color().assign_Harmony(h);
     }
-    // The decimal is read from text: c_decimal's own entry points come with the value-types work.
-    using (var cf = new ColorFormulas()) {
-      Assert.Equal(elmx_error.ELMX_OK, cf.unmarshal(Formulas, Bytes(Formulas)));
-      f.assign_ColorFormulas(cf);
-    }
+    var formulas = f.get_ColorFormulas();
+    formulas.get_Ingredients().append_Ingredient(); formulas.get_Ingredients().back_Ingredient().set_Id("i1");
+    formulas.append_Formula(); formulas.back_Formula().set_ColorId("c1");
+    formulas.back_Formula().append_Amount(); var amount = formulas.back_Formula().back_Amount();
+    amount.set_IngredientId("i1");
+    using (var d = new c_decimal("1.25")) amount.set_Amount(d);
 
     var s = f.get_Supplements();
     var sn = s.get_ShortNames();
@@ -72,8 +73,6 @@ public class FandeckTests {
     notes.append_Notes(); notes.back_Notes().set_lang("fr");
     return f;
   }
-  static readonly string Formulas = $"<ColorFormulas {XmlNs}><Ingredients><Ingredient Id=\"i1\"/></Ingredients>" +
-                                    "<Formula ColorId=\"c1\"><Amount IngredientId=\"i1\">1.25</Amount></Formula></ColorFormulas>";
 
   static string[] Children(string xml) => XDocument.Parse(xml).Root.Elements().Select(e => e.Name.LocalName).ToArray();
 
@@ -104,6 +103,7 @@ public class FandeckTests {
     Assert.Equal("de-CH", names.get_lang());
     Assert.Equal("Weiß", names.get_inner_Names(3).get_Ingredient().get_Ingredient());
     Assert.Equal("Europe", g.get_Supplements().get_SalesRegions().get_Region(0).get_Name(0).get_Name());
+    Assert.Equal("1.25", g.get_ColorFormulas().get_Formula(0).get_Amount(0).get_Amount().get_as_string());
   }
 
   [Fact]

@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using com.privilio.CxF3Fandeck;
 using Xunit;
 
+// The binding parks native exceptions in one process-wide slot, so tests must not call it from
+// several threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class ModuleTests {
   [Fact]
   public void ErrorDescriptionsDifferPerCode() {
