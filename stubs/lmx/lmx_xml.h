@@ -289,7 +289,11 @@ public:
     if (Req || has_text(m_node)) fail(h.set_text(text_of(m_node)));
   }
   template<class T, int Tok, bool Req, class C> void operator()(simple<T, Tok, Req, C> &h) {
-    if (node_ptr node = take_one(Tok, Req)) fail(h.set_text(text_of(node)));
+    node_ptr node = take_one(Tok, Req);
+    if (!node) return;
+    if (has_other_attributes(node, {})) fail(ELMX_UNEXPECTED_ATTRIBUTE);
+    if (!element_children(node).empty()) fail(ELMX_UNEXPECTED_ELEMENT_EVENT);
+    fail(h.set_text(text_of(node)));
   }
   template<class T, int Tok> void operator()(child<T, Tok> &h) {
     if (node_ptr node = take_one(Tok, true)) fail(read_element(node, h.value));
