@@ -117,7 +117,7 @@ elmx_error parse_any(const c_any_info &ar_any_info, std::shared_ptr<void> &ar_do
   return children.size() == 1 ? ELMX_OK : ELMX_ELEMENT_NOT_FOUND;
 }
 
-std::string escape(const std::string &ar_text) {
+std::string escape(const std::string &ar_text, bool a_attribute) {
   std::string out;
   for (char c : ar_text) {
     switch (c) {
@@ -126,6 +126,8 @@ std::string escape(const std::string &ar_text) {
       case '>': out += "&gt;"; break;
       case '"': out += "&quot;"; break;
       case '\r': out += "&#13;"; break;
+      case '\t': out += a_attribute ? "&#9;" : "\t"; break;   // an attribute's tab and line feed would read as spaces
+      case '\n': out += a_attribute ? "&#10;" : "\n"; break;
       default: out += c;
     }
   }

@@ -358,7 +358,7 @@ template<class T> elmx_error unmarshal_any(T &ar_object, int a_token, const c_an
 }
 
 // --- writing -----------------------------------------------------------------------------
-std::string escape(const std::string &ar_text);
+std::string escape(const std::string &ar_text, bool a_attribute = false);
 std::string qualified_name(int a_token);
 
 template<class T> void write_element(std::string &ar_out, int a_token, const T &ar_object, int a_depth, bool a_root);
@@ -379,7 +379,7 @@ public:
   template<class T> void element(int a_token, const T &ar_value) { open(true); write_element(m_out, a_token, ar_value, m_depth, false); }
 
   template<class T, int Tok, bool Req, class C> void operator()(attr<T, Tok, Req, C> &h) {
-    if (m_attributes && h.isset()) m_out += ' ' + qualified_name(Tok) + "=\"" + escape(h.as_text()) + '"';
+    if (m_attributes && h.isset()) m_out += ' ' + qualified_name(Tok) + "=\"" + escape(h.as_text(), true) + '"';
   }
   template<class T, bool Req, class C> void operator()(text<T, Req, C> &h) {
     if (!m_attributes && h.isset() && !h.as_text().empty()) { open(false); m_out += escape(h.as_text()); }
