@@ -289,7 +289,11 @@ public:
     if (Req || has_text(m_node)) fail(h.set_text(text_of(m_node)));
   }
   template<class T, int Tok, bool Req, class C> void operator()(simple<T, Tok, Req, C> &h) {
-    if (node_ptr node = take_one(Tok, Req)) fail(h.set_text(text_of(node)));
+    node_ptr node = take_one(Tok, Req);
+    if (!node) return;
+    if (has_other_attributes(node, {})) fail(ELMX_UNEXPECTED_ATTRIBUTE);
+    if (!element_children(node).empty()) fail(ELMX_UNEXPECTED_ELEMENT_EVENT);
+    fail(h.set_text(text_of(node)));
   }
   template<class T, int Tok> void operator()(child<T, Tok> &h) {
     if (node_ptr node = take_one(Tok, true)) fail(read_element(node, h.value));
@@ -354,7 +358,7 @@ template<class T> elmx_error unmarshal_any(T &ar_object, int a_token, const c_an
 }
 
 // --- writing -----------------------------------------------------------------------------
-std::string escape(const std::string &ar_text);
+std::string escape(const std::string &ar_text, bool a_attribute = false);
 std::string qualified_name(int a_token);
 
 template<class T> void write_element(std::string &ar_out, int a_token, const T &ar_object, int a_depth, bool a_root);
@@ -375,7 +379,7 @@ public:
   template<class T> void element(int a_token, const T &ar_value) { open(true); write_element(m_out, a_token, ar_value, m_depth, false); }
 
   template<class T, int Tok, bool Req, class C> void operator()(attr<T, Tok, Req, C> &h) {
-    if (m_attributes && h.isset()) m_out += ' ' + qualified_name(Tok) + "=\"" + escape(h.as_text()) + '"';
+    if (m_attributes && h.isset()) m_out += ' ' + qualified_name(Tok) + "=\"" + escape(h.as_text(), true) + '"';
   }
   template<class T, bool Req, class C> void operator()(text<T, Req, C> &h) {
     if (!m_attributes && h.isset() && !h.as_text().empty()) { open(false); m_out += escape(h.as_text()); }
