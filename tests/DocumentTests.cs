@@ -101,6 +101,7 @@ public class DocumentTests {
       cf.back_Formula().append_Amount(); cf.back_Formula().back_Amount().set_IngredientId(id);
     }
     cf.get_Ingredients().get_Ingredient(0).set_Ingredient("White");
+    cf.back_Formula().get_Amount(0).set_Amount(new c_decimal("2.50"));
     cf.append_Formula(); cf.back_Formula().set_ColorId("c2");
     var back = Back(cf, new ColorFormulas());
     var i = back.get_Ingredients();
@@ -108,6 +109,7 @@ public class DocumentTests {
     Assert.Equal((2u, "c1", 0u), (back.size_Formula(), back.get_Formula(0).get_ColorId(), back.get_Formula(1).size_Amount()));
     var a = back.get_Formula(0).get_Amount(1);
     Assert.Equal(("i2", false), (a.get_IngredientId(), a.isset_Amount()));
+    Assert.Equal("2.50", back.get_Formula(0).get_Amount(0).get_Amount().get_as_string());
     const string big = "12345678901234567890.000000000000000001";
     Assert.Equal(ELMX_OK, Read(back, X("ColorFormulas",
       $"<Formula ColorId='c'><Amount IngredientId='i'>0.1</Amount><Amount IngredientId='j'> {big} </Amount></Formula>")));
@@ -230,7 +232,7 @@ public class DocumentTests {
     Assert.Equal("ä", new Colors(text, (uint)Encoding.UTF8.GetByteCount(text), null).get_Color(0).get_Id());
   }
 
-  [Fact(Skip = "the c_any_info entry points come with the value-types work")]
+  [Fact]
   public void ConstructorAndUnmarshalReadAnyInfo() {
     var info = new c_any_info("<Colors><Color Id='a'/></Colors>");
     info.get_namespace_context().add("", NS);
