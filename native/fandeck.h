@@ -27,6 +27,29 @@ const char *enum_text(int a_index, const char *const *ap_values);
 extern const char *const order_values[];
 struct t_order { static lmx::elmx_error check(const string &ar_value); };   // ElementOrder, Alphabetic, Numeric
 
+// The shapes that many classes share: one attribute and the element's own text; one list of
+// child elements; one attribute and one list. Members are named m_ and the field's name.
+#define ATTRIBUTE_AND_TEXT(C, A, A_TOKEN, A_REQUIRED, T, T_TYPE, T_REQUIRED) \
+  class C : public lmx::c_sequence { \
+  public: \
+    attr<string, A_TOKEN, A_REQUIRED> m_##A; \
+    text<T_TYPE, T_REQUIRED> m_##T; \
+    LMX_FIELDS(C, m_##A, m_##T) \
+  };
+#define LIST_OF(C, F, F_TYPE, F_TOKEN) \
+  class C : public lmx::c_sequence { \
+  public: \
+    list<F_TYPE, F_TOKEN> m_##F; \
+    LMX_FIELDS(C, m_##F) \
+  };
+#define ATTRIBUTE_AND_LIST(C, A, A_TOKEN, A_REQUIRED, F, F_TYPE, F_TOKEN) \
+  class C : public lmx::c_sequence { \
+  public: \
+    attr<string, A_TOKEN, A_REQUIRED> m_##A; \
+    list<F_TYPE, F_TOKEN> m_##F; \
+    LMX_FIELDS(C, m_##A, m_##F) \
+  };
+
 class Identification : public lmx::c_all {
 public:
   simple<string, E1000_Name, true> m_Name;
@@ -37,18 +60,8 @@ public:
   LMX_FIELDS(Identification, m_Name, m_Edition, m_Supplier, m_GUID, m_Version)
 };
 
-class Colors_Color : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Id, true> m_Id;
-  text<string, false> m_Color;
-  LMX_FIELDS(Colors_Color, m_Id, m_Color)
-};
-
-class Colors : public lmx::c_sequence {
-public:
-  list<Colors_Color, E1000_Color> m_Color;
-  LMX_FIELDS(Colors, m_Color)
-};
+ATTRIBUTE_AND_TEXT(Colors_Color, Id, ENONE_Id, true, Color, string, false)
+LIST_OF(Colors, Color, Colors_Color, E1000_Color)
 
 class Relations : public lmx::c_all {
 public:
@@ -67,12 +80,7 @@ public:
   LMX_FIELDS(Sample, m_ColorId, m_Column, m_ObjectId, m_Row)
 };
 
-class Page : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Name, false> m_Name;
-  list<Sample, E1000_Sample> m_Sample;
-  LMX_FIELDS(Page, m_Name, m_Sample)
-};
+ATTRIBUTE_AND_LIST(Page, Name, ENONE_Name, false, Sample, Sample, E1000_Sample)
 
 class Pages : public lmx::c_sequence {
 public:
@@ -81,18 +89,8 @@ public:
   LMX_FIELDS(Pages, m_Relations, m_Page)
 };
 
-class Method : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Id, true> m_Id;
-  text<string, false> m_Method;
-  LMX_FIELDS(Method, m_Id, m_Method)
-};
-
-class Methods : public lmx::c_sequence {
-public:
-  list<Method, E1000_Method> m_Method;
-  LMX_FIELDS(Methods, m_Method)
-};
+ATTRIBUTE_AND_TEXT(Method, Id, ENONE_Id, true, Method, string, false)
+LIST_OF(Methods, Method, Method, E1000_Method)
 
 class Harmony : public lmx::c_sequence {
 public:
@@ -115,32 +113,10 @@ public:
   LMX_FIELDS(ColorHarmonies, m_Methods, m_Color)
 };
 
-class Ingredient : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Id, true> m_Id;
-  text<string, false> m_Ingredient;
-  LMX_FIELDS(Ingredient, m_Id, m_Ingredient)
-};
-
-class Ingredients : public lmx::c_sequence {
-public:
-  list<Ingredient, E1000_Ingredient> m_Ingredient;
-  LMX_FIELDS(Ingredients, m_Ingredient)
-};
-
-class Amount : public lmx::c_sequence {
-public:
-  attr<string, ENONE_IngredientId, true> m_IngredientId;
-  text<lmx::c_decimal, false> m_Amount;
-  LMX_FIELDS(Amount, m_IngredientId, m_Amount)
-};
-
-class Formula : public lmx::c_sequence {
-public:
-  attr<string, ENONE_ColorId, true> m_ColorId;
-  list<Amount, E1000_Amount> m_Amount;
-  LMX_FIELDS(Formula, m_ColorId, m_Amount)
-};
+ATTRIBUTE_AND_TEXT(Ingredient, Id, ENONE_Id, true, Ingredient, string, false)
+LIST_OF(Ingredients, Ingredient, Ingredient, E1000_Ingredient)
+ATTRIBUTE_AND_TEXT(Amount, IngredientId, ENONE_IngredientId, true, Amount, lmx::c_decimal, false)
+ATTRIBUTE_AND_LIST(Formula, ColorId, ENONE_ColorId, true, Amount, Amount, E1000_Amount)
 
 class ColorFormulas : public lmx::c_sequence {
 public:
@@ -151,36 +127,22 @@ public:
 
 // --- Supplements ---------------------------------------------------------------------------
 
-class inner_ShortNames_Color : public lmx::c_sequence {
-public:
-  attr<string, ENONE_ColorId, false> m_ColorId;
-  text<string, true> m_Color;
-  LMX_FIELDS(inner_ShortNames_Color, m_ColorId, m_Color)
-};
+ATTRIBUTE_AND_TEXT(inner_ShortNames_Color, ColorId, ENONE_ColorId, false, Color, string, true)
+ATTRIBUTE_AND_TEXT(inner_ShortNames_Ingredient, IngredientId, ENONE_IngredientId, false, Ingredient, string, true)
+ATTRIBUTE_AND_TEXT(inner_ShortNames_HarmonyMethod, MethodId, ENONE_MethodId, false, HarmonyMethod, string, true)
 
-class inner_ShortNames_Ingredient : public lmx::c_sequence {
-public:
-  attr<string, ENONE_IngredientId, false> m_IngredientId;
-  text<string, true> m_Ingredient;
-  LMX_FIELDS(inner_ShortNames_Ingredient, m_IngredientId, m_Ingredient)
-};
-
-class inner_ShortNames_HarmonyMethod : public lmx::c_sequence {
-public:
-  attr<string, ENONE_MethodId, false> m_MethodId;
-  text<string, true> m_HarmonyMethod;
-  LMX_FIELDS(inner_ShortNames_HarmonyMethod, m_MethodId, m_HarmonyMethod)
-};
-
-class inner_ShortNames : public lmx::c_choice<5> {
+// A choice of name entry, which ShortNames and Names list with their own element types.
+template<class T_Color, class T_Ingredient, class T_HarmonyMethod> class name_choice : public lmx::c_choice<5> {
 public:
   simple<string, E1000_FandeckName, true> m_FandeckName;
   simple<string, E1000_FandeckEdition, true> m_FandeckEdition;
-  child<inner_ShortNames_Color, E1000_Color> m_Color;
-  child<inner_ShortNames_Ingredient, E1000_Ingredient> m_Ingredient;
-  child<inner_ShortNames_HarmonyMethod, E1000_HarmonyMethod> m_HarmonyMethod;
-  LMX_FIELDS(inner_ShortNames, m_FandeckName, m_FandeckEdition, m_Color, m_Ingredient, m_HarmonyMethod)
+  child<T_Color, E1000_Color> m_Color;
+  child<T_Ingredient, E1000_Ingredient> m_Ingredient;
+  child<T_HarmonyMethod, E1000_HarmonyMethod> m_HarmonyMethod;
+  LMX_FIELDS(name_choice, m_FandeckName, m_FandeckEdition, m_Color, m_Ingredient, m_HarmonyMethod)
 };
+
+typedef name_choice<inner_ShortNames_Color, inner_ShortNames_Ingredient, inner_ShortNames_HarmonyMethod> inner_ShortNames;
 
 class ShortNames : public lmx::c_sequence {
 public:
@@ -188,36 +150,10 @@ public:
   LMX_FIELDS(ShortNames, m_inner_ShortNames)
 };
 
-class inner_Names_Color : public lmx::c_sequence {
-public:
-  attr<string, ENONE_ColorId, true> m_ColorId;
-  text<string, true> m_Color;
-  LMX_FIELDS(inner_Names_Color, m_ColorId, m_Color)
-};
-
-class inner_Names_Ingredient : public lmx::c_sequence {
-public:
-  attr<string, ENONE_IngredientId, true> m_IngredientId;
-  text<string, true> m_Ingredient;
-  LMX_FIELDS(inner_Names_Ingredient, m_IngredientId, m_Ingredient)
-};
-
-class HarmonyMethod : public lmx::c_sequence {
-public:
-  attr<string, ENONE_MethodId, true> m_MethodId;
-  text<string, true> m_HarmonyMethod;
-  LMX_FIELDS(HarmonyMethod, m_MethodId, m_HarmonyMethod)
-};
-
-class inner_Names : public lmx::c_choice<5> {
-public:
-  simple<string, E1000_FandeckName, true> m_FandeckName;
-  simple<string, E1000_FandeckEdition, true> m_FandeckEdition;
-  child<inner_Names_Color, E1000_Color> m_Color;
-  child<inner_Names_Ingredient, E1000_Ingredient> m_Ingredient;
-  child<HarmonyMethod, E1000_HarmonyMethod> m_HarmonyMethod;
-  LMX_FIELDS(inner_Names, m_FandeckName, m_FandeckEdition, m_Color, m_Ingredient, m_HarmonyMethod)
-};
+ATTRIBUTE_AND_TEXT(inner_Names_Color, ColorId, ENONE_ColorId, true, Color, string, true)
+ATTRIBUTE_AND_TEXT(inner_Names_Ingredient, IngredientId, ENONE_IngredientId, true, Ingredient, string, true)
+ATTRIBUTE_AND_TEXT(HarmonyMethod, MethodId, ENONE_MethodId, true, HarmonyMethod, string, true)
+typedef name_choice<inner_Names_Color, inner_Names_Ingredient, HarmonyMethod> inner_Names;
 
 class Names : public lmx::c_sequence {
 public:
@@ -226,11 +162,7 @@ public:
   LMX_FIELDS(Names, m_lang, m_inner_Names)
 };
 
-class LocalizedNames : public lmx::c_sequence {
-public:
-  list<Names, E1000_Names> m_Names;
-  LMX_FIELDS(LocalizedNames, m_Names)
-};
+LIST_OF(LocalizedNames, Names, Names, E1000_Names)
 
 class Name : public lmx::c_sequence {
 public:
@@ -239,25 +171,9 @@ public:
   LMX_FIELDS(Name, m_lang, m_Name)
 };
 
-class Region : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Company, true> m_Company;
-  list<Name, E1000_Name> m_Name;
-  LMX_FIELDS(Region, m_Company, m_Name)
-};
-
-class SalesRegions : public lmx::c_sequence {
-public:
-  list<Region, E1000_Region> m_Region;
-  LMX_FIELDS(SalesRegions, m_Region)
-};
-
-class ExcludeFromMatching : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Device, true> m_Device;
-  text<string, false> m_ExcludeFromMatching;
-  LMX_FIELDS(ExcludeFromMatching, m_Device, m_ExcludeFromMatching)
-};
+ATTRIBUTE_AND_LIST(Region, Company, ENONE_Company, true, Name, Name, E1000_Name)
+LIST_OF(SalesRegions, Region, Region, E1000_Region)
+ATTRIBUTE_AND_TEXT(ExcludeFromMatching, Device, ENONE_Device, true, ExcludeFromMatching, string, false)
 
 class SpecialColors : public lmx::c_all {
 public:
@@ -265,34 +181,12 @@ public:
   LMX_FIELDS(SpecialColors, m_ExcludeFromMatching)
 };
 
-class Field : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Name, true> m_Name;
-  text<string, false> m_Field;
-  LMX_FIELDS(Field, m_Name, m_Field)
-};
-
-class Layout : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Device, true> m_Device;
-  list<Field, E1000_Field> m_Field;
-  LMX_FIELDS(Layout, m_Device, m_Field)
-};
+ATTRIBUTE_AND_TEXT(Field, Name, ENONE_Name, true, Field, string, false)
+ATTRIBUTE_AND_LIST(Layout, Device, ENONE_Device, true, Field, Field, E1000_Field)
 
 // A note on a colour; only the native side knows it, so that it is read and written back.
-class Note : public lmx::c_sequence {
-public:
-  attr<string, ENONE_Kind, true> m_Kind;
-  text<string, true> m_Note;
-  LMX_FIELDS(Note, m_Kind, m_Note)
-};
-
-class Notes_Color : public lmx::c_sequence {
-public:
-  attr<string, ENONE_ColorId, true> m_ColorId;
-  list<Note, E1000_Note> m_Note;
-  LMX_FIELDS(Notes_Color, m_ColorId, m_Note)
-};
+ATTRIBUTE_AND_TEXT(Note, Kind, ENONE_Kind, true, Note, string, true)
+ATTRIBUTE_AND_LIST(Notes_Color, ColorId, ENONE_ColorId, true, Note, Note, E1000_Note)
 
 class Notes : public lmx::c_sequence {
 public:

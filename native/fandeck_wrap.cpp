@@ -51,10 +51,12 @@ CHILD(Supplements, SalesRegions, 2) OPTIONAL(Supplements, SalesRegions, 2) GETOR
 CHILD(Supplements, SpecialColors, 3) OPTIONAL(Supplements, SpecialColors, 3) GETORDER(Supplements, SpecialColors, 3)
 CHILD(Supplements, CustomColorNotes, 4) OPTIONAL(Supplements, CustomColorNotes, 4) GETORDER(Supplements, CustomColorNotes, 4)
 
+// The name entries that ShortNames and Names list.
+#define NAME_CHOICE(C) OBJECT(C) CHOSEN(C) STRING(C, FandeckName, 0) STRING(C, FandeckEdition, 1) \
+  CHILD(C, Color, 2) CHILD(C, Ingredient, 3) CHILD(C, HarmonyMethod, 4)
+
 OBJECT(ShortNames) GLOBAL(ShortNames, E1000_ShortNames) LIST(ShortNames, inner_ShortNames)
-OBJECT(inner_ShortNames) CHOSEN(inner_ShortNames)
-STRING(inner_ShortNames, FandeckName, 0) STRING(inner_ShortNames, FandeckEdition, 1)
-CHILD(inner_ShortNames, Color, 2) CHILD(inner_ShortNames, Ingredient, 3) CHILD(inner_ShortNames, HarmonyMethod, 4)
+NAME_CHOICE(inner_ShortNames)
 OBJECT(inner_ShortNames_Color) STRING(inner_ShortNames_Color, ColorId, -1) OPTIONAL(inner_ShortNames_Color, ColorId, -1)
 STRING(inner_ShortNames_Color, Color, -1)
 OBJECT(inner_ShortNames_Ingredient) STRING(inner_ShortNames_Ingredient, IngredientId, -1)
@@ -64,9 +66,7 @@ OPTIONAL(inner_ShortNames_HarmonyMethod, MethodId, -1) STRING(inner_ShortNames_H
 
 OBJECT(LocalizedNames) GLOBAL(LocalizedNames, E1000_LocalizedNames) LIST(LocalizedNames, Names)
 OBJECT(Names) LANG(Names) LIST(Names, inner_Names)
-OBJECT(inner_Names) CHOSEN(inner_Names)
-STRING(inner_Names, FandeckName, 0) STRING(inner_Names, FandeckEdition, 1)
-CHILD(inner_Names, Color, 2) CHILD(inner_Names, Ingredient, 3) CHILD(inner_Names, HarmonyMethod, 4)
+NAME_CHOICE(inner_Names)
 OBJECT(inner_Names_Color) STRING(inner_Names_Color, ColorId, -1) STRING(inner_Names_Color, Color, -1)
 OBJECT(inner_Names_Ingredient) STRING(inner_Names_Ingredient, IngredientId, -1) STRING(inner_Names_Ingredient, Ingredient, -1)
 OBJECT(HarmonyMethod) STRING(HarmonyMethod, MethodId, -1) STRING(HarmonyMethod, HarmonyMethod, -1)
