@@ -28,7 +28,7 @@ extern const char *const order_values[];
 struct t_order { static lmx::elmx_error check(const string &ar_value); };   // ElementOrder, Alphabetic, Numeric
 
 // The shapes that many classes share: one attribute and the element's own text; one list of
-// child elements; one attribute and one list. Members are named m_ and the field's name.
+// child elements; one attribute and one list; one optional child and one list. Members are named m_ and the field's name.
 #define ATTRIBUTE_AND_TEXT(C, A, A_TOKEN, A_REQUIRED, T, T_TYPE, T_REQUIRED) \
   class C : public lmx::c_sequence { \
   public: \
@@ -48,6 +48,13 @@ struct t_order { static lmx::elmx_error check(const string &ar_value); };   // E
     attr<string, A_TOKEN, A_REQUIRED> m_##A; \
     list<F_TYPE, F_TOKEN> m_##F; \
     LMX_FIELDS(C, m_##A, m_##F) \
+  };
+#define OPTIONAL_AND_LIST(C, O, O_TYPE, O_TOKEN, F, F_TYPE, F_TOKEN) \
+  class C : public lmx::c_sequence { \
+  public: \
+    optional<O_TYPE, O_TOKEN> m_##O; \
+    list<F_TYPE, F_TOKEN> m_##F; \
+    LMX_FIELDS(C, m_##O, m_##F) \
   };
 
 class Identification : public lmx::c_all {
@@ -82,12 +89,7 @@ public:
 
 ATTRIBUTE_AND_LIST(Page, Name, ENONE_Name, false, Sample, Sample, E1000_Sample)
 
-class Pages : public lmx::c_sequence {
-public:
-  optional<Relations, E1000_Relations> m_Relations;
-  list<Page, E1000_Page> m_Page;
-  LMX_FIELDS(Pages, m_Relations, m_Page)
-};
+OPTIONAL_AND_LIST(Pages, Relations, Relations, E1000_Relations, Page, Page, E1000_Page)
 
 ATTRIBUTE_AND_TEXT(Method, Id, ENONE_Id, true, Method, string, false)
 LIST_OF(Methods, Method, Method, E1000_Method)
@@ -106,24 +108,14 @@ public:
   LMX_FIELDS(inner_Color, m_Harmony)
 };
 
-class ColorHarmonies : public lmx::c_sequence {
-public:
-  optional<Methods, E1000_Methods> m_Methods;
-  list<inner_Color, E1000_Color> m_Color;
-  LMX_FIELDS(ColorHarmonies, m_Methods, m_Color)
-};
+OPTIONAL_AND_LIST(ColorHarmonies, Methods, Methods, E1000_Methods, Color, inner_Color, E1000_Color)
 
 ATTRIBUTE_AND_TEXT(Ingredient, Id, ENONE_Id, true, Ingredient, string, false)
 LIST_OF(Ingredients, Ingredient, Ingredient, E1000_Ingredient)
 ATTRIBUTE_AND_TEXT(Amount, IngredientId, ENONE_IngredientId, true, Amount, lmx::c_decimal, false)
 ATTRIBUTE_AND_LIST(Formula, ColorId, ENONE_ColorId, true, Amount, Amount, E1000_Amount)
 
-class ColorFormulas : public lmx::c_sequence {
-public:
-  optional<Ingredients, E1000_Ingredients> m_Ingredients;
-  list<Formula, E1000_Formula> m_Formula;
-  LMX_FIELDS(ColorFormulas, m_Ingredients, m_Formula)
-};
+OPTIONAL_AND_LIST(ColorFormulas, Ingredients, Ingredients, E1000_Ingredients, Formula, Formula, E1000_Formula)
 
 // --- Supplements ---------------------------------------------------------------------------
 
