@@ -59,7 +59,7 @@ EXPORT void *CSharp_new_c_datetime_base() { return new c_datetime_base(); }
 // ---- duration
 NEW_DELETE(c_duration, __SWIG_0) AS_STRING(c_duration)
 EXPORT void *CSharp_new_c_duration__SWIG_1(const char *s) { return from_text<c_duration>(s); }
-EXPORT cbool CSharp_c_duration_is_valid__SWIG_0(const char *s) { return s && c_duration::is_valid(s); }
+EXPORT cbool CSharp_c_duration_is_valid__SWIG_0(const char *s) { NULL_CHECK(s, 0) return c_duration::is_valid(s); }
 FIELD(c_duration, cbool, is_neg) FIELD(c_duration, unsigned, years) FIELD(c_duration, unsigned, months)
 FIELD(c_duration, unsigned, days) TIME(c_duration)
 EXPORT void CSharp_c_duration_normalize(c_duration *p) { p->normalize(); }

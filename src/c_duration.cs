@@ -54,6 +54,7 @@ public class c_duration : IDisposable {
   /// </summary>
   public static bool is_valid(string arg0) {
     bool ret = CxFModulePINVOKE.c_duration_is_valid__SWIG_0(arg0);
+    if (CxFModulePINVOKE.SWIGPendingException.Pending) throw CxFModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

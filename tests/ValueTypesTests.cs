@@ -69,7 +69,7 @@ public class ValueTypesTests {
     Assert.Equal("P2D", new c_duration("P2D").get_as_string());
     Assert.Equal("PT0S", new c_duration().get_as_string());
     foreach (var s in new[] { "P", "-P", "PT", "P1DT", "P1H", "1Y", "P-1D", "P1.5D", "PT1M2H", "P1Y1Y" }) Assert.False(c_duration.is_valid(s), s);
-    Assert.False(c_duration.is_valid(null));
+    Assert.Throws<ArgumentNullException>(() => c_duration.is_valid(null));
     var n = new c_duration();
     n.set_months(26); n.set_days(3); n.set_hours(23); n.set_mins(59); n.set_secs(3725.5f);
     n.normalize();
