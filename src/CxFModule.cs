@@ -13,9 +13,9 @@ public class CxFModule {
   // The native side returns a BSTR that this method owns, so it is copied into a managed string
   // and then freed here; skipping FreeBSTR leaks one native string per call.
   IntPtr ptr =  CxFModulePINVOKE.inittouristring(ap_string);
-  string x =   Marshal.PtrToStringBSTR(ptr);
+  string ret = Marshal.PtrToStringBSTR(ptr);
   Marshal.FreeBSTR(ptr);
-  return x;
+  return ret;
 }
 
 

@@ -62,9 +62,9 @@ public class Field : IDisposable {
   /// </summary>
   public string get_Name() {
     IntPtr ptr = CxFModulePINVOKE.Field_get_Name(swigCPtr);
-    string x =   Marshal.PtrToStringBSTR(ptr);
+    string ret = Marshal.PtrToStringBSTR(ptr);
     Marshal.FreeBSTR(ptr);
-    return x;
+    return ret;
 }
 
   public elmx_error set_Name(string a) {
@@ -75,9 +75,9 @@ public class Field : IDisposable {
 
   public string get_Field() {
     IntPtr ptr = CxFModulePINVOKE.Field_get_Field(swigCPtr);
-    string x =   Marshal.PtrToStringBSTR(ptr);
+    string ret = Marshal.PtrToStringBSTR(ptr);
     Marshal.FreeBSTR(ptr);
-    return x;
+    return ret;
 }
 
   public elmx_error set_Field(string a) {

@@ -59,9 +59,9 @@ public class Harmony : IDisposable {
 
   public string get_ColorId() {
     IntPtr ptr = CxFModulePINVOKE.Harmony_get_ColorId(swigCPtr);
-    string x =   Marshal.PtrToStringBSTR(ptr);
+    string ret = Marshal.PtrToStringBSTR(ptr);
     Marshal.FreeBSTR(ptr);
-    return x;
+    return ret;
 }
 
   public elmx_error set_ColorId(string a) {
@@ -72,9 +72,9 @@ public class Harmony : IDisposable {
 
   public string get_MethodId() {
     IntPtr ptr = CxFModulePINVOKE.Harmony_get_MethodId(swigCPtr);
-    string x =   Marshal.PtrToStringBSTR(ptr);
+    string ret = Marshal.PtrToStringBSTR(ptr);
     Marshal.FreeBSTR(ptr);
-    return x;
+    return ret;
 }
 
   public elmx_error set_MethodId(string a) {
